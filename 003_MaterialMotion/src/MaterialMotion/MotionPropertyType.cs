@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace MaterialMotion
+{
+    public enum MotionPropertyType
+    {
+        Color,
+        Vector,
+        Float,
+        Range,
+        TexEnv
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace MaterialMotion
+{
+    public enum TextureMotionType
+    {
+        scroll,
+        scale,
+        flipbook
+    }
+}
